@@ -1,0 +1,28 @@
+namespace DalraVia.Properties
+{
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                    resourceMan = new global::System.Resources.ResourceManager("DalraVia.Properties.Resources", typeof(Resources).Assembly);
+                return resourceMan;
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap Read
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("Read"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap Write
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("Write"))); }
+        }
+    }
+}
