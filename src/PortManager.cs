@@ -33,7 +33,7 @@ namespace DalraVia
                     _port.Open();
                 // Discards bytes still waiting in the input buffer, so the next ReadByteFromPort
                 // returns only the reply to this write.
-                _port.ReadExisting();
+                _port.DiscardInBuffer();
                 _port.Write(p_DataOut, 0, p_DataOut.Length);
                 return true;
             }

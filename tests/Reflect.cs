@@ -18,6 +18,11 @@ namespace DalraVia.Tests
             return (T)p_obj.GetType().GetField(p_name, Flags).GetValue(p_obj);
         }
 
+        public static void Set(object p_obj, string p_name, object p_value)
+        {
+            p_obj.GetType().GetField(p_name, Flags).SetValue(p_obj, p_value);
+        }
+
         public static object Call(object p_obj, string p_name, params object[] p_args)
         {
             return p_obj.GetType().GetMethod(p_name, Flags).Invoke(p_obj, p_args);
