@@ -118,16 +118,18 @@ namespace DalraVia
             String st = ((TextBox)sender).Text;
             // A minus is accepted only as the first character. If the field is empty, the key goes
             // through as typed. If the field already has text that does not start with a minus,
-            // the key is still not blocked, and the value with the minus added in front is not
-            // used. A second minus is refused.
+            // the minus is put in front of it, the caret stays at the end, and the key is swallowed.
+            // A second minus is refused.
             if(e.KeyChar == '-')
             {
                 if(st.Length != 0)
                 {
                     if (st[0] != '-')
-                        st = "-" + st;
-                    else
-                        e.Handled = true;
+                    {
+                        ((TextBox)sender).Text = "-" + st;
+                        ((TextBox)sender).SelectionStart = st.Length + 1;
+                    }
+                    e.Handled = true;
                 }
                 return;
             }
