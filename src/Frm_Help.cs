@@ -5,7 +5,6 @@ namespace DalraVia
 {
     public class Frm_Help : Form
     {
-        private System.ComponentModel.IContainer components = null;
         private Label lbl_Help;
         private Button btn_Close;
 
@@ -62,12 +61,5 @@ namespace DalraVia
         }
 
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
     }
 }
