@@ -223,10 +223,11 @@ namespace DalraVia
             short shValue = 0;
             try
             {
-                // Multiplies by 100 and truncates toward zero, e.g. "5,25" gives 525 and "12,345"
-                // gives 1234. Parsing follows the current culture.
+                // Multiplies by 100 and rounds to the nearest whole, e.g. "5,25" gives 525 and
+                // "1,05" gives 105, not the 104 that truncating 104.99999 would give. Parsing
+                // follows the current culture.
                 float val = float.Parse(p_value) * 100;
-                shValue = (short)val;
+                shValue = (short)Math.Round(val);
                 bool znak = false;
                 if (shValue < 0 || shValue == 0)
                     znak = true;

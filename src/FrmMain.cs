@@ -286,10 +286,9 @@ namespace DalraVia
 
             Byte[] getMas = _portManager.ReadByteFromPort();
             p_mas = new Byte[_lengthSettingthMas];
-            // A reply of 12 bytes or fewer counts as failure (1), and an empty reply counts as no
-            // answer (-1). A reply longer than 12 but shorter than 117 bytes makes Array.Copy
-            // throw, because 106 bytes are copied from offset 11.
-            if (getMas.Length > 12)
+            // A reply too short to hold the 11-byte header and the 106-byte block counts as
+            // failure (1), and an empty reply counts as no answer (-1).
+            if (getMas.Length >= 11 + _lengthSettingthMas)
             {
                 Array.Copy(getMas, 11, p_mas, 0, _lengthSettingthMas);
                 // Bytes 6..9 of the reply are kept, and every later write request repeats them at
@@ -398,19 +397,19 @@ namespace DalraVia
 
             //НАЛОГИ
             float temp = float.Parse(tb_Nalog1.Text) * 100;
-            mas = CommonOperationClass.GetByteMasFromShort((short)temp);
+            mas = CommonOperationClass.GetByteMasFromShort((short)Math.Round(temp));
             mas = CommonOperationClass.ReversePosition(mas);
             Array.Copy(mas, 0, _settingthMas, 81, 2);
             temp = float.Parse(tb_Nalog2.Text) * 100;
-            mas = CommonOperationClass.GetByteMasFromShort((short)temp);
+            mas = CommonOperationClass.GetByteMasFromShort((short)Math.Round(temp));
             mas = CommonOperationClass.ReversePosition(mas);
             Array.Copy(mas, 0, _settingthMas, 83, 2);
             temp = float.Parse(tb_Nalog3.Text) * 100;
-            mas = CommonOperationClass.GetByteMasFromShort((short)temp);
+            mas = CommonOperationClass.GetByteMasFromShort((short)Math.Round(temp));
             mas = CommonOperationClass.ReversePosition(mas);
             Array.Copy(mas, 0, _settingthMas, 85, 2);
             temp = float.Parse(tb_Nalog4.Text) * 100;
-            mas = CommonOperationClass.GetByteMasFromShort((short)temp);
+            mas = CommonOperationClass.GetByteMasFromShort((short)Math.Round(temp));
             mas = CommonOperationClass.ReversePosition(mas);
             Array.Copy(mas, 0, _settingthMas, 87, 2);
 

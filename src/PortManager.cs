@@ -63,7 +63,7 @@ namespace DalraVia
                 for (; cyclesCount < 100 && readSucceeded == false; cyclesCount++)
                 {
                     try { i = _port.ReadByte(); readSucceeded = true; }
-                    catch { readSucceeded = false; cyclesCount++; }
+                    catch { readSucceeded = false; }
                 }
 
                 if (readSucceeded == true)

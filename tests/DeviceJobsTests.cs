@@ -1,5 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using static DalraVia.Tests.Reflect;
@@ -82,6 +85,31 @@ namespace DalraVia.Tests
         }
 
         [Fact]
+        public void ReadRefusesAReplyTooShortToHoldTheBlock()
+        {
+            // A second cable, whose far end answers the read frame with a header and 39 bytes.
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string cable = "pty,raw,echo=0,link=" + Path.Combine(dir, "{0}") + " ";
+            using (Process socat = Process.Start("socat", string.Format(cable, "kkm") + string.Format(cable, "line")))
+            using (FrmMain main = new FrmMain())
+            {
+                while (!File.Exists(Path.Combine(dir, "kkm")) || !File.Exists(Path.Combine(dir, "line")))
+                    Thread.Sleep(100);
+                using (FileStream line = new FileStream(Path.Combine(dir, "line"), FileMode.Open, FileAccess.ReadWrite))
+                {
+                    Task answer = Task.Run(() => { line.Read(new byte[11], 0, 11); line.Write(new byte[50], 0, 50); line.Flush(); });
+                    Assert.True(Get<PortManager>(main, "_portManager").ConfigAndOpenPort(Path.Combine(dir, "kkm"), 9600));
+                    object[] args = { null };
+                    Assert.Equal(1, Call(main, "ReadCommand", args));
+                    answer.Wait();
+                }
+                Get<PortManager>(main, "_portManager").ClosePort();
+                socat.Kill();
+            }
+        }
+
+        [Fact]
         public void WriteThenReadAfterRestartReturnsWhatWasTyped()
         {
             byte[] before;
@@ -101,6 +129,8 @@ namespace DalraVia.Tests
                 Get<TextBox>(main, "tb_Nalog2").Text = "10,5";
                 Get<TextBox>(main, "tb_Discont1").Text = "-5";
                 Get<TextBox>(main, "tb_Discont2").Text = "2,25";
+                Get<TextBox>(main, "tb_Nalog3").Text = "1,05";
+                Get<TextBox>(main, "tb_Discont3").Text = "1,05";
                 Assert.True((bool)Call(main, "AllFieldIsCorrect"));
                 Call(main, "SetUserSettingth");
                 Assert.True((bool)Call(main, "WriteConfiguration"));
@@ -122,6 +152,8 @@ namespace DalraVia.Tests
                 Assert.Equal("10,5", Text(restarted, "tb_Nalog2"));
                 Assert.Equal("-5", Text(restarted, "tb_Discont1"));
                 Assert.Equal("2,25", Text(restarted, "tb_Discont2"));
+                Assert.Equal("1,05", Text(restarted, "tb_Nalog3"));
+                Assert.Equal("1,05", Text(restarted, "tb_Discont3"));
 
                 Set(restarted, "_settingthMas", before);
                 Assert.True((bool)Call(restarted, "WriteConfiguration"));
