@@ -12,8 +12,7 @@ namespace DalraVia
         {
             // Decodes the bytes as code page 866 into a .NET string.
             System.Text.Encoding cp866 = System.Text.Encoding.GetEncoding("cp866");
-            string str = cp866.GetString(p_mas);
-            return str;
+            return cp866.GetString(p_mas);
         }
 
         /// <summary>
@@ -195,18 +194,18 @@ namespace DalraVia
                     val = 0 + val;
                 str = val + str;
             }
-            short shResort = Int16.Parse(str, System.Globalization.NumberStyles.HexNumber);
-            string value = Convert.ToString(shResort, 2);
+            short shValue = Int16.Parse(str, System.Globalization.NumberStyles.HexNumber);
+            string value = Convert.ToString(shValue, 2);
             while (value.Length < 16)
                 value = 0 + value;
-            bool _znak = false;
+            bool znak = false;
             // A clear top bit means the value is negative; a zero magnitude stays 0.
             if (value[0] == '0')
-                _znak = true;
+                znak = true;
             value = value.Remove(0, 1);
             value = '0' + value;
             int result = Convert.ToInt32(value, 2);
-            if(_znak)
+            if(znak)
                 result *= -1;
             return result;
         }
@@ -239,10 +238,10 @@ namespace DalraVia
                     str = str.Remove(0, 1);
                     str = '1' + str;
                 }
-                short oSSO = Convert.ToInt16(str, 2);
+                short shResult = Convert.ToInt16(str, 2);
                 // Bytes come out in BitConverter (machine) order, e.g. 525 gives 0x820D, stored as
                 // {0x0D, 0x82} on little-endian.
-                return BitConverter.GetBytes(oSSO);
+                return BitConverter.GetBytes(shResult);
             }
             catch
             {
@@ -385,10 +384,10 @@ namespace DalraVia
         /// <summary>
         /// Проверяет на соответствие указанным
         /// </summary>
-        public static bool IsDigitInMas(int p_digit, params int[] _mas)
+        public static bool IsDigitInMas(int p_digit, params int[] p_mas)
         {
             // Returns false when no values are passed.
-            foreach (int item in _mas)
+            foreach (int item in p_mas)
             {
                 if (p_digit == item)
                     return true;
