@@ -345,19 +345,19 @@ namespace DalraVia
             Array.Copy(mas, 0, _settingthMas, 37, 18);
 
             //ПАРОЛИ
-            while (tb_Cassire1Pasw.Text.Length != 6)
+            while (tb_Cassire1Pasw.Text.Length != _paswordMaxDigit)
                 tb_Cassire1Pasw.Text = tb_Cassire1Pasw.Text + " ";
             mas = CommonOperationClass.GetBCDFromString(tb_Cassire1Pasw.Text);
             Array.Copy(mas, 0, _settingthMas, 55, 3);
-            while (tb_Cassire2Pasw.Text.Length != 6)
+            while (tb_Cassire2Pasw.Text.Length != _paswordMaxDigit)
                 tb_Cassire2Pasw.Text = tb_Cassire2Pasw.Text + " ";
             mas = CommonOperationClass.GetBCDFromString(tb_Cassire2Pasw.Text);
             Array.Copy(mas, 0, _settingthMas, 58, 3);
-            while (tb_AdminPasw.Text.Length != 6)
+            while (tb_AdminPasw.Text.Length != _paswordMaxDigit)
                 tb_AdminPasw.Text = tb_AdminPasw.Text + " ";
             mas = CommonOperationClass.GetBCDFromString(tb_AdminPasw.Text);
             Array.Copy(mas, 0, _settingthMas, 61, 3);            
-            while (tb_TechnikuePasw.Text.Length != 6)
+            while (tb_TechnikuePasw.Text.Length != _paswordMaxDigit)
                 tb_TechnikuePasw.Text = tb_TechnikuePasw.Text + " ";
             mas = CommonOperationClass.GetBCDFromString(tb_TechnikuePasw.Text);
             Array.Copy(mas, 0, _settingthMas, 64, 3);
@@ -486,11 +486,10 @@ namespace DalraVia
             sendSettingMas[1] = 1;
             sendSettingMas[2] = 0;
             sendSettingMas[3] = (Byte)(p_mas.Length);
-            Byte[] adress = new Byte[2];
             // Byte 4 takes adress[1] and byte 5 takes adress[0], which swaps the order produced by
             // GetByteMasFromShort. For p_adress 23, the header gets the bytes in the reverse of
             // the returned order.
-            adress = CommonOperationClass.GetByteMasFromShort(p_adress);
+            Byte[] adress = CommonOperationClass.GetByteMasFromShort(p_adress);
             sendSettingMas[4] = adress[1];
             sendSettingMas[5] = adress[0];
             Array.Copy(this._AdressKKM, 0, sendSettingMas, 6, 4);
@@ -504,8 +503,8 @@ namespace DalraVia
             sendSettingMas[10] = (Byte)(255 - temp);
             Array.Copy(p_mas, 0, sendSettingMas, 11, p_mas.Length);
             temp = 0;
-            foreach (Byte Byte in p_mas)
-                temp += Byte;
+            foreach (Byte item in p_mas)
+                temp += item;
             // The final byte is a plain modulo-256 sum of the payload only, without the 255
             // complement used for the header. For payload bytes 200 and 100, it is 44.
             sendSettingMas[sendSettingMas.Length - 1] = temp;
@@ -513,7 +512,6 @@ namespace DalraVia
             _portManager.WriteByteToPort(sendSettingMas);
 
             Byte[] getMas = _portManager.ReadByteFromPort();
-            p_mas = new Byte[_lengthSettingthMas];
             // Any non-empty reply is taken as a successful write; its contents are not checked.
             if (getMas.Length == 0)
                 return false;
@@ -552,8 +550,8 @@ namespace DalraVia
             { chetnost = (Byte)(chetnost + _settingthMas[i]); }
             if (chetnost % 2 == 0)
                 chetnost++;
-            _settingthMas[80] = (Byte)(0);
-            for (int i = 81; i < 106; i++)
+            _settingthMas[80] = 0;
+            for (int i = 81; i < _lengthSettingthMas; i++)
             { _settingthMas[i] = 0; }
             _settingthMas[105] = 0;
         }
